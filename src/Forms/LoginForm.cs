@@ -1,5 +1,7 @@
 using BramezoPanel.Native;
 using BramezoPanel.Api;
+using System.Windows.Forms;
+using Guna.UI2.WinForms;
 
 namespace BramezoPanel.Forms
 {
@@ -38,5 +40,37 @@ namespace BramezoPanel.Forms
         private Guna.UI2.WinForms.Guna2TextBox keyTextBox;
         private Guna.UI2.WinForms.Guna2Panel loginPanel;
         private System.Windows.Forms.Label statusLabel;
+
+        public LoginForm()
+        {
+            components = new System.ComponentModel.Container();
+            statusTimer = new Timer(components) { Interval = 3000 };
+            loginPanel = new Guna2Panel { Dock = DockStyle.Fill, Parent = this, Padding = new Padding(30) };
+            separator = new Guna2Separator { Dock = DockStyle.Top, Parent = this, Height = 9 };
+            headerPanel = new Guna2Panel { Dock = DockStyle.Top, Parent = this, Height = 80 };
+            versionLabel = new Label { Dock = DockStyle.Top, Parent = headerPanel, Text = "v1.0" };
+            subtitleLabel = new Label { Dock = DockStyle.Top, Parent = headerPanel, Text = "Type your username, then your licence key" };
+            titleLabel = new Label { Dock = DockStyle.Top, Parent = headerPanel, Text = "Bramezo Panel" };
+            statusLabel = new Label { Dock = DockStyle.Top, Parent = loginPanel };
+            loginButton = new Guna2Button { Dock = DockStyle.Top, Parent = loginPanel, Text = "Login", Height = 30 };
+            keyTextBox = new Guna2TextBox { Dock = DockStyle.Top, Parent = loginPanel };
+            usernameTextBox = new Guna2TextBox { Dock = DockStyle.Top, Parent = loginPanel };
+            dragControl1 = new Guna2DragControl { TargetControl = this };
+            dragControl2 = new Guna2DragControl { TargetControl = headerPanel };
+            dragControl3 = new Guna2DragControl { TargetControl = titleLabel };
+            dragControl4 = new Guna2DragControl { TargetControl = subtitleLabel };
+            dragControl5 = new Guna2DragControl { TargetControl = loginPanel };
+            borderlessForm = new Guna2BorderlessForm { ContainerControl = this };
+            loginButton.Click += (s, e) =>
+            {
+                statusLabel.Text = AuthApp.Login(usernameTextBox.Text, keyTextBox.Text).message;
+                statusTimer.Start();
+            };
+            statusTimer.Tick += (s, e) =>
+            {
+                statusTimer.Stop();
+                statusLabel.Text = "";
+            };
+        }
     }
 }
